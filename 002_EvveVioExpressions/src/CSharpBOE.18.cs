@@ -1,0 +1,206 @@
+namespace EvveVio.Expressions
+{
+    public partial class CSharpBOE
+    {
+        /// <summary>
+        /// Each rule is a method whose name follows the pattern
+        /// EvalCode_&lt;Tipo&gt;_&lt;Orden&gt;, and its ErrorBOE attribute carries the same Tipo
+        /// and Orden. A maintainer who renumbers a rule should change both together so the method
+        /// and its attribute stay paired. The Condicion string restates the C# body in a
+        /// bracketed-code syntax, so it must be edited in step with the return expression or the
+        /// two will disagree. Codes lists the total first and then each addend, in the same order
+        /// the expression reads them.
+        /// </summary>
+        [ErrorBOE(Tipo = 12, Orden = 114, Cuadro = "", Condicion = "ToInt([59400]) == ToInt([59100]) + ToInt([59200]) + ToInt([59300])", Descripcion = "ERROR CUADRE TOTAL INGRESOS Y GASTOS RECONOCIDOS EJERCICIO ACTUAL", Codes = "59400, 59100, 59200, 59300")]
+        public object EvalCode_12_114()
+        {
+            // This rule sums only three addends, 59100, 59200 and 59300, unlike the twelve-column
+            // rules below it. Its Codes list therefore holds four entries rather than thirteen,
+            // with the total 59400 placed first.
+            return ToInt(GetValue("59400")) == ToInt(GetValue("59100")) + ToInt(GetValue("59200")) + ToInt(GetValue("59300"));
+        }
+
+        /// <summary>
+        /// Rules 115 to 128 each check one row of six-digit cells. The total in column 139 must
+        /// equal the sum of columns 019 through 129, which step by 10. For example, for row prefix
+        /// 511 the cells are 511019, 511029, and so on up to 511129, with the total in 511139.
+        /// </summary>
+        [ErrorBOE(Tipo = 12, Orden = 115, Cuadro = "", Condicion = "ToInt([511139]) == ToInt([511019]) + ToInt([511029]) + ToInt([511039]) + ToInt([511049]) + ToInt([511059]) + ToInt([511069]) + ToInt([511079]) + ToInt([511089]) + ToInt([511099]) + ToInt([511109]) + ToInt([511119]) + ToInt([511129])", Descripcion = "ERROR CUADRE TOTAL SALDO FINAL DEL EJERCICIO N-2", Codes = "511139, 511019, 511029, 511039, 511049, 511059, 511069, 511079, 511089, 511099, 511109, 511119, 511129")]
+        public object EvalCode_12_115()
+        {
+            // Every figure passes through ToInt before it is added, so the check compares
+            // whole-number values rather than raw decimals. For example, if the twelve column
+            // cells are 100, 200 and ten zeros, the total cell must convert to 300 for the rule to
+            // pass. The method returns a boxed bool through an object return type, and true means
+            // the figures add up.
+            return ToInt(GetValue("511139")) == ToInt(GetValue("511019")) + ToInt(GetValue("511029")) + ToInt(GetValue("511039")) + ToInt(GetValue("511049")) + ToInt(GetValue("511059")) + ToInt(GetValue("511069")) + ToInt(GetValue("511079")) + ToInt(GetValue("511089")) + ToInt(GetValue("511099")) + ToInt(GetValue("511109")) + ToInt(GetValue("511119")) + ToInt(GetValue("511129"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 116, Cuadro = "", Condicion = "ToInt([512139]) == ToInt([512019]) + ToInt([512029]) + ToInt([512039]) + ToInt([512049]) + ToInt([512059]) + ToInt([512069]) + ToInt([512079]) + ToInt([512089]) + ToInt([512099]) + ToInt([512109]) + ToInt([512119]) + ToInt([512129])", Descripcion = "ERROR CUADRE TOTAL AJUSTES POR CAMBIOS DE CRITERIO DEL EJERCICIO N-2 Y ANTERIORES", Codes = "512139, 512019, 512029, 512039, 512049, 512059, 512069, 512079, 512089, 512099, 512109, 512119, 512129")]
+        public object EvalCode_12_116()
+        {
+            return ToInt(GetValue("512139")) == ToInt(GetValue("512019")) + ToInt(GetValue("512029")) + ToInt(GetValue("512039")) + ToInt(GetValue("512049")) + ToInt(GetValue("512059")) + ToInt(GetValue("512069")) + ToInt(GetValue("512079")) + ToInt(GetValue("512089")) + ToInt(GetValue("512099")) + ToInt(GetValue("512109")) + ToInt(GetValue("512119")) + ToInt(GetValue("512129"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 117, Cuadro = "", Condicion = "ToInt([513139]) == ToInt([513019]) + ToInt([513029]) + ToInt([513039]) + ToInt([513049]) + ToInt([513059]) + ToInt([513069]) + ToInt([513079]) + ToInt([513089]) + ToInt([513099]) + ToInt([513109]) + ToInt([513119]) + ToInt([513129])", Descripcion = "ERROR CUADRE TOTAL AJUSTES POR ERRORES DEL EJERCICIO N-2 Y ANTERIORES", Codes = "513139, 513019, 513029, 513039, 513049, 513059, 513069, 513079, 513089, 513099, 513109, 513119, 513129")]
+        public object EvalCode_12_117()
+        {
+            return ToInt(GetValue("513139")) == ToInt(GetValue("513019")) + ToInt(GetValue("513029")) + ToInt(GetValue("513039")) + ToInt(GetValue("513049")) + ToInt(GetValue("513059")) + ToInt(GetValue("513069")) + ToInt(GetValue("513079")) + ToInt(GetValue("513089")) + ToInt(GetValue("513099")) + ToInt(GetValue("513109")) + ToInt(GetValue("513119")) + ToInt(GetValue("513129"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 118, Cuadro = "", Condicion = "ToInt([514139]) == ToInt([514019]) + ToInt([514029]) + ToInt([514039]) + ToInt([514049]) + ToInt([514059]) + ToInt([514069]) + ToInt([514079]) + ToInt([514089]) + ToInt([514099]) + ToInt([514109]) + ToInt([514119]) + ToInt([514129])", Descripcion = "ERROR CUADRE TOTAL SALDO AJUSTADO INICIO EJERCICIO ANTERIOR", Codes = "514139, 514019, 514029, 514039, 514049, 514059, 514069, 514079, 514089, 514099, 514109, 514119, 514129")]
+        public object EvalCode_12_118()
+        {
+            return ToInt(GetValue("514139")) == ToInt(GetValue("514019")) + ToInt(GetValue("514029")) + ToInt(GetValue("514039")) + ToInt(GetValue("514049")) + ToInt(GetValue("514059")) + ToInt(GetValue("514069")) + ToInt(GetValue("514079")) + ToInt(GetValue("514089")) + ToInt(GetValue("514099")) + ToInt(GetValue("514109")) + ToInt(GetValue("514119")) + ToInt(GetValue("514129"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 119, Cuadro = "", Condicion = "ToInt([515139]) == ToInt([515019]) + ToInt([515029]) + ToInt([515039]) + ToInt([515049]) + ToInt([515059]) + ToInt([515069]) + ToInt([515079]) + ToInt([515089]) + ToInt([515099]) + ToInt([515109]) + ToInt([515119]) + ToInt([515129])", Descripcion = "ERROR CUADRE TOTAL INGRESOS Y GASTOS RECONOCIDOS EJERCICIO ANTERIOR", Codes = "515139, 515019, 515029, 515039, 515049, 515059, 515069, 515079, 515089, 515099, 515109, 515119, 515129")]
+        public object EvalCode_12_119()
+        {
+            // Rule 119 covers prefix 515 in the six-digit layout. Rule 133 covers the same prefix
+            // in the five-digit layout, so the same row prefix is checked once under each
+            // numbering scheme.
+            return ToInt(GetValue("515139")) == ToInt(GetValue("515019")) + ToInt(GetValue("515029")) + ToInt(GetValue("515039")) + ToInt(GetValue("515049")) + ToInt(GetValue("515059")) + ToInt(GetValue("515069")) + ToInt(GetValue("515079")) + ToInt(GetValue("515089")) + ToInt(GetValue("515099")) + ToInt(GetValue("515109")) + ToInt(GetValue("515119")) + ToInt(GetValue("515129"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 120, Cuadro = "", Condicion = "ToInt([516139]) == ToInt([516019]) + ToInt([516029]) + ToInt([516039]) + ToInt([516049]) + ToInt([516059]) + ToInt([516069]) + ToInt([516079]) + ToInt([516089]) + ToInt([516099]) + ToInt([516109]) + ToInt([516119]) + ToInt([516129])", Descripcion = "ERROR CUADRE TOTAL OPERACIONES CON SOCIOS O PROPIETARIOS EJERCICIO ANTERIOR", Codes = "516139, 516019, 516029, 516039, 516049, 516059, 516069, 516079, 516089, 516099, 516109, 516119, 516129")]
+        public object EvalCode_12_120()
+        {
+            return ToInt(GetValue("516139")) == ToInt(GetValue("516019")) + ToInt(GetValue("516029")) + ToInt(GetValue("516039")) + ToInt(GetValue("516049")) + ToInt(GetValue("516059")) + ToInt(GetValue("516069")) + ToInt(GetValue("516079")) + ToInt(GetValue("516089")) + ToInt(GetValue("516099")) + ToInt(GetValue("516109")) + ToInt(GetValue("516119")) + ToInt(GetValue("516129"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 121, Cuadro = "", Condicion = "ToInt([517139]) == ToInt([517019]) + ToInt([517029]) + ToInt([517039]) + ToInt([517049]) + ToInt([517059]) + ToInt([517069]) + ToInt([517079]) + ToInt([517089]) + ToInt([517099]) + ToInt([517109]) + ToInt([517119]) + ToInt([517129])", Descripcion = "ERROR CUADRE TOTAL AUMENTOS DE CAPITAL EJERCICIO ANTERIOR", Codes = "517139, 517019, 517029, 517039, 517049, 517059, 517069, 517079, 517089, 517099, 517109, 517119, 517129")]
+        public object EvalCode_12_121()
+        {
+            return ToInt(GetValue("517139")) == ToInt(GetValue("517019")) + ToInt(GetValue("517029")) + ToInt(GetValue("517039")) + ToInt(GetValue("517049")) + ToInt(GetValue("517059")) + ToInt(GetValue("517069")) + ToInt(GetValue("517079")) + ToInt(GetValue("517089")) + ToInt(GetValue("517099")) + ToInt(GetValue("517109")) + ToInt(GetValue("517119")) + ToInt(GetValue("517129"));
+        }
+
+        /// <summary>
+        /// In this Descripcion the words EJERCICIO ANTERIOR come before the row name, which is the
+        /// reverse of the order its neighbours use. This is a difference in the message text only;
+        /// the check itself is the same row sum as the other rules.
+        /// </summary>
+        [ErrorBOE(Tipo = 12, Orden = 122, Cuadro = "", Condicion = "ToInt([518139]) == ToInt([518019]) + ToInt([518029]) + ToInt([518039]) + ToInt([518049]) + ToInt([518059]) + ToInt([518069]) + ToInt([518079]) + ToInt([518089]) + ToInt([518099]) + ToInt([518109]) + ToInt([518119]) + ToInt([518129])", Descripcion = "ERROR CUADRE TOTAL EJERCICIO ANTERIOR REDUCCIONES DE CAPITAL", Codes = "518139, 518019, 518029, 518039, 518049, 518059, 518069, 518079, 518089, 518099, 518109, 518119, 518129")]
+        public object EvalCode_12_122()
+        {
+            return ToInt(GetValue("518139")) == ToInt(GetValue("518019")) + ToInt(GetValue("518029")) + ToInt(GetValue("518039")) + ToInt(GetValue("518049")) + ToInt(GetValue("518059")) + ToInt(GetValue("518069")) + ToInt(GetValue("518079")) + ToInt(GetValue("518089")) + ToInt(GetValue("518099")) + ToInt(GetValue("518109")) + ToInt(GetValue("518119")) + ToInt(GetValue("518129"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 123, Cuadro = "", Condicion = "ToInt([519139]) == ToInt([519019]) + ToInt([519029]) + ToInt([519039]) + ToInt([519049]) + ToInt([519059]) + ToInt([519069]) + ToInt([519079]) + ToInt([519089]) + ToInt([519099]) + ToInt([519109]) + ToInt([519119]) + ToInt([519129])", Descripcion = "ERROR CUADRE TOTAL CONVERSIÓN DE PASIVOS FINANCIEROS EN PATRIMONIO NETO EJERCICIO ANTERIOR", Codes = "519139, 519019, 519029, 519039, 519049, 519059, 519069, 519079, 519089, 519099, 519109, 519119, 519129")]
+        public object EvalCode_12_123()
+        {
+            return ToInt(GetValue("519139")) == ToInt(GetValue("519019")) + ToInt(GetValue("519029")) + ToInt(GetValue("519039")) + ToInt(GetValue("519049")) + ToInt(GetValue("519059")) + ToInt(GetValue("519069")) + ToInt(GetValue("519079")) + ToInt(GetValue("519089")) + ToInt(GetValue("519099")) + ToInt(GetValue("519109")) + ToInt(GetValue("519119")) + ToInt(GetValue("519129"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 124, Cuadro = "", Condicion = "ToInt([520139]) == ToInt([520019]) + ToInt([520029]) + ToInt([520039]) + ToInt([520049]) + ToInt([520059]) + ToInt([520069]) + ToInt([520079]) + ToInt([520089]) + ToInt([520099]) + ToInt([520109]) + ToInt([520119]) + ToInt([520129])", Descripcion = "ERROR CUADRE TOTAL DISTRIBUCIÓN DE DIVIDENDOS EJERCICIO ANTERIOR", Codes = "520139, 520019, 520029, 520039, 520049, 520059, 520069, 520079, 520089, 520099, 520109, 520119, 520129")]
+        public object EvalCode_12_124()
+        {
+            return ToInt(GetValue("520139")) == ToInt(GetValue("520019")) + ToInt(GetValue("520029")) + ToInt(GetValue("520039")) + ToInt(GetValue("520049")) + ToInt(GetValue("520059")) + ToInt(GetValue("520069")) + ToInt(GetValue("520079")) + ToInt(GetValue("520089")) + ToInt(GetValue("520099")) + ToInt(GetValue("520109")) + ToInt(GetValue("520119")) + ToInt(GetValue("520129"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 125, Cuadro = "", Condicion = "ToInt([521139]) == ToInt([521019]) + ToInt([521029]) + ToInt([521039]) + ToInt([521049]) + ToInt([521059]) + ToInt([521069]) + ToInt([521079]) + ToInt([521089]) + ToInt([521099]) + ToInt([521109]) + ToInt([521119]) + ToInt([521129])", Descripcion = "ERROR CUADRE TOTAL OPERACIONES CON ACCIONES O PARTICIPACIONES PROPIAS EJERCICIO ANTERIOR", Codes = "521139, 521019, 521029, 521039, 521049, 521059, 521069, 521079, 521089, 521099, 521109, 521119, 521129")]
+        public object EvalCode_12_125()
+        {
+            return ToInt(GetValue("521139")) == ToInt(GetValue("521019")) + ToInt(GetValue("521029")) + ToInt(GetValue("521039")) + ToInt(GetValue("521049")) + ToInt(GetValue("521059")) + ToInt(GetValue("521069")) + ToInt(GetValue("521079")) + ToInt(GetValue("521089")) + ToInt(GetValue("521099")) + ToInt(GetValue("521109")) + ToInt(GetValue("521119")) + ToInt(GetValue("521129"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 126, Cuadro = "", Condicion = "ToInt([522139]) == ToInt([522019]) + ToInt([522029]) + ToInt([522039]) + ToInt([522049]) + ToInt([522059]) + ToInt([522069]) + ToInt([522079]) + ToInt([522089]) + ToInt([522099]) + ToInt([522109]) + ToInt([522119]) + ToInt([522129])", Descripcion = "ERROR CUADRE TOTAL INCREMENTO O REDUCCIÓN DE PATRIMONIO NETO RESULTANTE DE UNA COMBINACIÓN DE NEGOCIOS EJERCICIO ANTERIOR", Codes = "522139, 522019, 522029, 522039, 522049, 522059, 522069, 522079, 522089, 522099, 522109, 522119, 522129")]
+        public object EvalCode_12_126()
+        {
+            return ToInt(GetValue("522139")) == ToInt(GetValue("522019")) + ToInt(GetValue("522029")) + ToInt(GetValue("522039")) + ToInt(GetValue("522049")) + ToInt(GetValue("522059")) + ToInt(GetValue("522069")) + ToInt(GetValue("522079")) + ToInt(GetValue("522089")) + ToInt(GetValue("522099")) + ToInt(GetValue("522109")) + ToInt(GetValue("522119")) + ToInt(GetValue("522129"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 127, Cuadro = "", Condicion = "ToInt([523139]) == ToInt([523019]) + ToInt([523029]) + ToInt([523039]) + ToInt([523049]) + ToInt([523059]) + ToInt([523069]) + ToInt([523079]) + ToInt([523089]) + ToInt([523099]) + ToInt([523109]) + ToInt([523119]) + ToInt([523129])", Descripcion = "ERROR CUADRE TOTAL OTRAS OPERACIONES CON SOCIOS O PROPIETARIOS EJERCICIO ANTERIOR", Codes = "523139, 523019, 523029, 523039, 523049, 523059, 523069, 523079, 523089, 523099, 523109, 523119, 523129")]
+        public object EvalCode_12_127()
+        {
+            return ToInt(GetValue("523139")) == ToInt(GetValue("523019")) + ToInt(GetValue("523029")) + ToInt(GetValue("523039")) + ToInt(GetValue("523049")) + ToInt(GetValue("523059")) + ToInt(GetValue("523069")) + ToInt(GetValue("523079")) + ToInt(GetValue("523089")) + ToInt(GetValue("523099")) + ToInt(GetValue("523109")) + ToInt(GetValue("523119")) + ToInt(GetValue("523129"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 128, Cuadro = "", Condicion = "ToInt([524139]) == ToInt([524019]) + ToInt([524029]) + ToInt([524039]) + ToInt([524049]) + ToInt([524059]) + ToInt([524069]) + ToInt([524079]) + ToInt([524089]) + ToInt([524099]) + ToInt([524109]) + ToInt([524119]) + ToInt([524129])", Descripcion = "ERROR CUADRE TOTAL OTRAS VARIACIONES DE PATRIMONIO NETO EJERCICIO ANTERIOR", Codes = "524139, 524019, 524029, 524039, 524049, 524059, 524069, 524079, 524089, 524099, 524109, 524119, 524129")]
+        public object EvalCode_12_128()
+        {
+            return ToInt(GetValue("524139")) == ToInt(GetValue("524019")) + ToInt(GetValue("524029")) + ToInt(GetValue("524039")) + ToInt(GetValue("524049")) + ToInt(GetValue("524059")) + ToInt(GetValue("524069")) + ToInt(GetValue("524079")) + ToInt(GetValue("524089")) + ToInt(GetValue("524099")) + ToInt(GetValue("524109")) + ToInt(GetValue("524119")) + ToInt(GetValue("524129"));
+        }
+    
+        /// <summary>
+        /// In rules 129 to 139 the codes have five digits: a three-digit row prefix followed by a
+        /// two-digit column from 01 to 12, with column 13 holding the total. Rules 115 to 128 use
+        /// six digits instead: the prefix, then a column from 01 to 12, then a trailing 9, with 139
+        /// as the total. Mixing the two layouts within one rule would compare cells from different
+        /// sets, so a new rule should take its layout from whichever block it sits next to.
+        /// </summary>
+        [ErrorBOE(Tipo = 12, Orden = 129, Cuadro = "", Condicion = "ToInt([51113]) == ToInt([51101]) + ToInt([51102]) + ToInt([51103]) + ToInt([51104]) + ToInt([51105]) + ToInt([51106]) + ToInt([51107]) + ToInt([51108]) + ToInt([51109]) + ToInt([51110]) + ToInt([51111]) + ToInt([51112])", Descripcion = "ERROR CUADRE TOTAL SALDO FINAL DEL EJERCICIO ANTERIOR", Codes = "51113, 51101, 51102, 51103, 51104, 51105, 51106, 51107, 51108, 51109, 51110, 51111, 51112")]
+        public object EvalCode_12_129()
+        {
+            // This rule is the five-digit counterpart of rule 115. The total is 51113, and it must
+            // equal the sum of 51101 through 51112, one cell for each of the twelve columns.
+            return ToInt(GetValue("51113")) == ToInt(GetValue("51101")) + ToInt(GetValue("51102")) + ToInt(GetValue("51103")) + ToInt(GetValue("51104")) + ToInt(GetValue("51105")) + ToInt(GetValue("51106")) + ToInt(GetValue("51107")) + ToInt(GetValue("51108")) + ToInt(GetValue("51109")) + ToInt(GetValue("51110")) + ToInt(GetValue("51111")) + ToInt(GetValue("51112"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 130, Cuadro = "", Condicion = "ToInt([51213]) == ToInt([51201]) + ToInt([51202]) + ToInt([51203]) + ToInt([51204]) + ToInt([51205]) + ToInt([51206]) + ToInt([51207]) + ToInt([51208]) + ToInt([51209]) + ToInt([51210]) + ToInt([51211]) + ToInt([51212])", Descripcion = "ERROR CUADRE TOTAL AJUSTES POR CAMBIOS DE CRITERIO DEL EJERCICIO ANTERIOR", Codes = "51213, 51201, 51202, 51203, 51204, 51205, 51206, 51207, 51208, 51209, 51210, 51211, 51212")]
+        public object EvalCode_12_130()
+        {
+            return ToInt(GetValue("51213")) == ToInt(GetValue("51201")) + ToInt(GetValue("51202")) + ToInt(GetValue("51203")) + ToInt(GetValue("51204")) + ToInt(GetValue("51205")) + ToInt(GetValue("51206")) + ToInt(GetValue("51207")) + ToInt(GetValue("51208")) + ToInt(GetValue("51209")) + ToInt(GetValue("51210")) + ToInt(GetValue("51211")) + ToInt(GetValue("51212"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 131, Cuadro = "", Condicion = "ToInt([51313]) == ToInt([51301]) + ToInt([51302]) + ToInt([51303]) + ToInt([51304]) + ToInt([51305]) + ToInt([51306]) + ToInt([51307]) + ToInt([51308]) + ToInt([51309]) + ToInt([51310]) + ToInt([51311]) + ToInt([51312])", Descripcion = "ERROR CUADRE TOTAL AJUSTES POR ERRORES DEL EJERCICIO ANTERIOR", Codes = "51313, 51301, 51302, 51303, 51304, 51305, 51306, 51307, 51308, 51309, 51310, 51311, 51312")]
+        public object EvalCode_12_131()
+        {
+            return ToInt(GetValue("51313")) == ToInt(GetValue("51301")) + ToInt(GetValue("51302")) + ToInt(GetValue("51303")) + ToInt(GetValue("51304")) + ToInt(GetValue("51305")) + ToInt(GetValue("51306")) + ToInt(GetValue("51307")) + ToInt(GetValue("51308")) + ToInt(GetValue("51309")) + ToInt(GetValue("51310")) + ToInt(GetValue("51311")) + ToInt(GetValue("51312"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 132, Cuadro = "", Condicion = "ToInt([51413]) == ToInt([51401]) + ToInt([51402]) + ToInt([51403]) + ToInt([51404]) + ToInt([51405]) + ToInt([51406]) + ToInt([51407]) + ToInt([51408]) + ToInt([51409]) + ToInt([51410]) + ToInt([51411]) + ToInt([51412])", Descripcion = "ERROR CUADRE TOTAL SALDO AJUSTADO INICIO EJERCICIO ACTUAL", Codes = "51413, 51401, 51402, 51403, 51404, 51405, 51406, 51407, 51408, 51409, 51410, 51411, 51412")]
+        public object EvalCode_12_132()
+        {
+            return ToInt(GetValue("51413")) == ToInt(GetValue("51401")) + ToInt(GetValue("51402")) + ToInt(GetValue("51403")) + ToInt(GetValue("51404")) + ToInt(GetValue("51405")) + ToInt(GetValue("51406")) + ToInt(GetValue("51407")) + ToInt(GetValue("51408")) + ToInt(GetValue("51409")) + ToInt(GetValue("51410")) + ToInt(GetValue("51411")) + ToInt(GetValue("51412"));
+        }
+
+        /// <summary>
+        /// Rule 133 shares its Descripcion text with rule 114, but the two rules check different
+        /// code sets. Rule 133 works on the 515xx cells, while rule 114 works on the 59x00 cells.
+        /// The message text alone therefore does not identify which rule failed; the Orden value
+        /// does.
+        /// </summary>
+        [ErrorBOE(Tipo = 12, Orden = 133, Cuadro = "", Condicion = "ToInt([51513]) == ToInt([51501]) + ToInt([51502]) + ToInt([51503]) + ToInt([51504]) + ToInt([51505]) + ToInt([51506]) + ToInt([51507]) + ToInt([51508]) + ToInt([51509]) + ToInt([51510]) + ToInt([51511]) + ToInt([51512])", Descripcion = "ERROR CUADRE TOTAL INGRESOS Y GASTOS RECONOCIDOS EJERCICIO ACTUAL", Codes = "51513, 51501, 51502, 51503, 51504, 51505, 51506, 51507, 51508, 51509, 51510, 51511, 51512")]
+        public object EvalCode_12_133()
+        {
+            return ToInt(GetValue("51513")) == ToInt(GetValue("51501")) + ToInt(GetValue("51502")) + ToInt(GetValue("51503")) + ToInt(GetValue("51504")) + ToInt(GetValue("51505")) + ToInt(GetValue("51506")) + ToInt(GetValue("51507")) + ToInt(GetValue("51508")) + ToInt(GetValue("51509")) + ToInt(GetValue("51510")) + ToInt(GetValue("51511")) + ToInt(GetValue("51512"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 134, Cuadro = "", Condicion = "ToInt([51613]) == ToInt([51601]) + ToInt([51602]) + ToInt([51603]) + ToInt([51604]) + ToInt([51605]) + ToInt([51606]) + ToInt([51607]) + ToInt([51608]) + ToInt([51609]) + ToInt([51610]) + ToInt([51611]) + ToInt([51612])", Descripcion = "ERROR CUADRE TOTAL OPERACIONES CON SOCIOS O PROPIETARIOS EJERCICIO ACTUAL", Codes = "51613, 51601, 51602, 51603, 51604, 51605, 51606, 51607, 51608, 51609, 51610, 51611, 51612")]
+        public object EvalCode_12_134()
+        {
+            return ToInt(GetValue("51613")) == ToInt(GetValue("51601")) + ToInt(GetValue("51602")) + ToInt(GetValue("51603")) + ToInt(GetValue("51604")) + ToInt(GetValue("51605")) + ToInt(GetValue("51606")) + ToInt(GetValue("51607")) + ToInt(GetValue("51608")) + ToInt(GetValue("51609")) + ToInt(GetValue("51610")) + ToInt(GetValue("51611")) + ToInt(GetValue("51612"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 135, Cuadro = "", Condicion = "ToInt([51713]) == ToInt([51701]) + ToInt([51702]) + ToInt([51703]) + ToInt([51704]) + ToInt([51705]) + ToInt([51706]) + ToInt([51707]) + ToInt([51708]) + ToInt([51709]) + ToInt([51710]) + ToInt([51711]) + ToInt([51712])", Descripcion = "ERROR CUADRE TOTAL AUMENTOS DE CAPITAL EJERCICIO ACTUAL", Codes = "51713, 51701, 51702, 51703, 51704, 51705, 51706, 51707, 51708, 51709, 51710, 51711, 51712")]
+        public object EvalCode_12_135()
+        {
+            return ToInt(GetValue("51713")) == ToInt(GetValue("51701")) + ToInt(GetValue("51702")) + ToInt(GetValue("51703")) + ToInt(GetValue("51704")) + ToInt(GetValue("51705")) + ToInt(GetValue("51706")) + ToInt(GetValue("51707")) + ToInt(GetValue("51708")) + ToInt(GetValue("51709")) + ToInt(GetValue("51710")) + ToInt(GetValue("51711")) + ToInt(GetValue("51712"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 136, Cuadro = "", Condicion = "ToInt([51813]) == ToInt([51801]) + ToInt([51802]) + ToInt([51803]) + ToInt([51804]) + ToInt([51805]) + ToInt([51806]) + ToInt([51807]) + ToInt([51808]) + ToInt([51809]) + ToInt([51810]) + ToInt([51811]) + ToInt([51812])", Descripcion = "ERROR CUADRE TOTAL REDUCCIONES DE CAPITAL EJERCICIO ACTUAL", Codes = "51813, 51801, 51802, 51803, 51804, 51805, 51806, 51807, 51808, 51809, 51810, 51811, 51812")]
+        public object EvalCode_12_136()
+        {
+            return ToInt(GetValue("51813")) == ToInt(GetValue("51801")) + ToInt(GetValue("51802")) + ToInt(GetValue("51803")) + ToInt(GetValue("51804")) + ToInt(GetValue("51805")) + ToInt(GetValue("51806")) + ToInt(GetValue("51807")) + ToInt(GetValue("51808")) + ToInt(GetValue("51809")) + ToInt(GetValue("51810")) + ToInt(GetValue("51811")) + ToInt(GetValue("51812"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 137, Cuadro = "", Condicion = "ToInt([51913]) == ToInt([51901]) + ToInt([51902]) + ToInt([51903]) + ToInt([51904]) + ToInt([51905]) + ToInt([51906]) + ToInt([51907]) + ToInt([51908]) + ToInt([51909]) + ToInt([51910]) + ToInt([51911]) + ToInt([51912])", Descripcion = "ERROR CUADRE TOTAL CONVERSIÓN DE PASIVOS FINANCIEROS EN PATRIMONIO NETO EJERCICIO ACTUAL", Codes = "51913, 51901, 51902, 51903, 51904, 51905, 51906, 51907, 51908, 51909, 51910, 51911, 51912")]
+        public object EvalCode_12_137()
+        {
+            return ToInt(GetValue("51913")) == ToInt(GetValue("51901")) + ToInt(GetValue("51902")) + ToInt(GetValue("51903")) + ToInt(GetValue("51904")) + ToInt(GetValue("51905")) + ToInt(GetValue("51906")) + ToInt(GetValue("51907")) + ToInt(GetValue("51908")) + ToInt(GetValue("51909")) + ToInt(GetValue("51910")) + ToInt(GetValue("51911")) + ToInt(GetValue("51912"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 138, Cuadro = "", Condicion = "ToInt([52013]) == ToInt([52001]) + ToInt([52002]) + ToInt([52003]) + ToInt([52004]) + ToInt([52005]) + ToInt([52006]) + ToInt([52007]) + ToInt([52008]) + ToInt([52009]) + ToInt([52010]) + ToInt([52011]) + ToInt([52012])", Descripcion = "ERROR CUADRE TOTAL DISTRIBUCIÓN DE DIVIDENDOS EJERCICIO ACTUAL", Codes = "52013, 52001, 52002, 52003, 52004, 52005, 52006, 52007, 52008, 52009, 52010, 52011, 52012")]
+        public object EvalCode_12_138()
+        {
+            return ToInt(GetValue("52013")) == ToInt(GetValue("52001")) + ToInt(GetValue("52002")) + ToInt(GetValue("52003")) + ToInt(GetValue("52004")) + ToInt(GetValue("52005")) + ToInt(GetValue("52006")) + ToInt(GetValue("52007")) + ToInt(GetValue("52008")) + ToInt(GetValue("52009")) + ToInt(GetValue("52010")) + ToInt(GetValue("52011")) + ToInt(GetValue("52012"));
+        }
+
+        [ErrorBOE(Tipo = 12, Orden = 139, Cuadro = "", Condicion = "ToInt([52113]) == ToInt([52101]) + ToInt([52102]) + ToInt([52103]) + ToInt([52104]) + ToInt([52105]) + ToInt([52106]) + ToInt([52107]) + ToInt([52108]) + ToInt([52109]) + ToInt([52110]) + ToInt([52111]) + ToInt([52112])", Descripcion = "ERROR CUADRE TOTAL OPERACIONES CON ACCIONES O PARTICIPACIONES PROPIAS EJERCICIO ACTUAL", Codes = "52113, 52101, 52102, 52103, 52104, 52105, 52106, 52107, 52108, 52109, 52110, 52111, 52112")]
+        public object EvalCode_12_139()
+        {
+            return ToInt(GetValue("52113")) == ToInt(GetValue("52101")) + ToInt(GetValue("52102")) + ToInt(GetValue("52103")) + ToInt(GetValue("52104")) + ToInt(GetValue("52105")) + ToInt(GetValue("52106")) + ToInt(GetValue("52107")) + ToInt(GetValue("52108")) + ToInt(GetValue("52109")) + ToInt(GetValue("52110")) + ToInt(GetValue("52111")) + ToInt(GetValue("52112"));
+        }
+    }
+}
