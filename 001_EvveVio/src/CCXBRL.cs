@@ -1259,7 +1259,7 @@ namespace EvveVio
                 // run.
                 _errores.Clear();
 
-                if (this.DatosCabecera.TipoBalance == TiposBalance.Ninguno)
+                if (this.DatosCabecera.TipoBalance == TiposBalance.ninguno)
                 {
                     throw new System.Exception("El tipo balance no está informado.");
                 }

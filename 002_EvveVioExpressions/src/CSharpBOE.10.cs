@@ -1,7 +1,4 @@
 using EvveVio;
-using EvveVio.Dimensions;
-using EvveVio.Networks;
-using EvveVio.Reflection;
 namespace EvveVio.Expressions
 {
     public partial class CSharpBOE

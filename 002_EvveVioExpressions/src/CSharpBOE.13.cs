@@ -1,5 +1,4 @@
 using System;
-using EvveVio.Errors;
 
 namespace EvveVio.Expressions
 {

@@ -1,6 +1,4 @@
 using EvveVio;
-using EvveVio.XbrlTypes;
-using EvveVio.Tuples;
 using System.Xml.Serialization;
 
 namespace EvveVio.Expressions

@@ -4,9 +4,8 @@ using EvveVio.Enums;
 
 namespace EvveVio.Expressions
 {
-	public class CSharpBOE
+	public partial class CSharpBOE
 	{
-		CCXBRL _ccxbrl;
 
 		#region Abstract Assertions
 

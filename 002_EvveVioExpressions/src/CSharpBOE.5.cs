@@ -1,11 +1,4 @@
 using EvveVio;
-using EvveVio.BoxesEngine;
-using EvveVio.DateUtility;
-using EvveVio.Functions;
-using EvveVio.Instances;
-using EvveVio.Schemas;
-using EvveVio.Taxonomy;
-using EvveVio.Validations;
 
 namespace EvveVio.Expressions
 {

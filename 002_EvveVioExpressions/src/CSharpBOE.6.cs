@@ -1,4 +1,3 @@
-using EvveVio.BoeEngine;
 
 namespace EvveVio.Expressions
 {

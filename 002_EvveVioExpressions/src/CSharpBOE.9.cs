@@ -1,5 +1,3 @@
-using XBRL.Expressions.Functions;
-using XBRL.Base;
 
 namespace EvveVio.Expressions
 {

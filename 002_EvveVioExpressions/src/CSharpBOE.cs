@@ -3,7 +3,7 @@ using EvveVio;
 using EvveVio.Expressions;
 
 namespace EvveVio.Expressions {
-	public partial class CSharpBOE {
+	public partial class CSharpBOE : ICSharpBOE {
         private CCXBRL _ccxbrl;
         /// <summary>
         /// The CCXBRL instance is kept for the lifetime of this object. Every EvalCode_ method in
