@@ -1,5 +1,7 @@
-// The calling program's part: fill a filing for a small company and check it against the BOE rules.
+// The calling program's part: fill a filing for a small company, check it against the BOE rules
+// and, given the path of the D2 program, prepare and send the deposit.
 using System;
+using System.IO;
 using EvveVio;
 using EvveVio.Enums;
 
@@ -44,5 +46,29 @@ class Program
         {
             Console.WriteLine("{0} {1}: {2} | {3} | {4}", error.TipoError, error.Codigo, error.Descripcion, error.Condition, error.Values);
         }
+
+        if (args.Length == 0)
+            return;
+
+        string carpeta = Path.Combine(Path.GetTempPath(), "EvveVioEjemplo");
+        ccxbrl.TempPath = Path.Combine(carpeta, "temp");
+        ccxbrl.DestinationPath = Path.Combine(carpeta, "destino");
+        ccxbrl.NombreDeposito = "EJEMPLO2023";
+        ccxbrl.D2File = Path.GetFullPath(args[0]);
+        ccxbrl.AdjuntarHuella = "SI";
+        try
+        {
+            ccxbrl.Execute(false);
+            ccxbrl.PreGenerarDepositoD2();
+            ccxbrl.TerminarEnvioD2();
+        }
+        catch (Exception exp)
+        {
+            Console.WriteLine(exp.Message);
+        }
+        Console.WriteLine("ZIP: {0}", ccxbrl.GetNameZIP);
+        Console.WriteLine("MD5: {0}", ccxbrl.GetMD5);
+        Console.WriteLine("Huella: {0}", ccxbrl.Huella);
+        Console.WriteLine("Versión D2: {0}", ccxbrl.ProductVersion());
     }
 }

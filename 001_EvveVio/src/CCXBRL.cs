@@ -566,6 +566,7 @@ namespace EvveVio
 
 
                 CreateZIP();
+                CreateMD5(_fileNameZIP);
 
 
                 ObtenerFileNameAndError(ref fileName, ref nameErrorFile);
@@ -1563,9 +1564,9 @@ namespace EvveVio
         {
             try
             {
-                // Versions are compared as plain strings, so "10.0" sorts before "9.0". If the
+                // Versions are compared as versions, so "9.0" comes before "10.0". If the
                 // version cannot be read, the check passes.
-                return FileVersionInfo.GetVersionInfo(this._ejecutableD2).ProductVersion.CompareTo(versionToCheck) > 0;
+                return new Version(FileVersionInfo.GetVersionInfo(this._ejecutableD2).ProductVersion).CompareTo(new Version(versionToCheck)) > 0;
             }
             catch (System.Exception) { return true; }
         }
