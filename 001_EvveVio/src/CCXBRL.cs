@@ -564,6 +564,14 @@ namespace EvveVio
                 // packs it, and the ZIP must exist before the program is asked to load it.
                 CreateXMLD2(Path.Combine(_tempPath, "Deposito.xml"));
 
+                // In Inteco format the ZIP also packs Deposito.xbrl; CreateXBRL returns true when
+                // it swapped in another PGCCommandSelector*.bat, and is then tried again.
+                if (this._formatoSalida == TipoSalida.Inteco)
+                {
+                    while (CreateXBRL())
+                    {
+                    }
+                }
 
                 CreateZIP();
                 CreateMD5(_fileNameZIP);
