@@ -133,10 +133,9 @@ namespace EvveVio
         {
             for (int i = 0; i < Count; i++)
             {
-                // The conditions are joined with OR: this returns the first item matching any one
-                // of the three criteria, unlike Contains, which needs all three.
-                if (this[i].CodigoBalance == codigoBalance || this[i].Ejercicio ==
-                    ejercicio || this[i].CodigoPreimpreso == codigoPreimpreso)
+                // As in Contains, all three criteria must match.
+                if (this[i].CodigoBalance == codigoBalance && this[i].Ejercicio ==
+                    ejercicio && this[i].CodigoPreimpreso == codigoPreimpreso)
                 {
                     return i;
                 }
