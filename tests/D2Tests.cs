@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Security.Cryptography;
 using EvveVio;
@@ -37,10 +36,7 @@ public class D2Tests
         string zip = Path.Combine(carpeta, "destino", "00028B123456782023" + "7.zip");
         Assert.Equal(zip, c.GetNameZIP);
         Assert.True(File.Exists(Path.Combine(carpeta, "temp", "Deposito.xml")));
-        using (ZipArchive archive = ZipFile.OpenRead(zip))
-        {
-            Assert.Equal(new[] { "Deposito.xml", "MEMORIA.pdf" }, archive.Entries.Select(e => e.FullName));
-        }
+        Assert.Equal(new[] { "Deposito.xml", "MEMORIA.pdf" }, IntecoTests.Entries(zip));
         // /CARGAR kept the ZIP as the loaded deposit, /ENVIAR wrote the certificate beside it.
         Assert.Equal(File.ReadAllBytes(zip), File.ReadAllBytes(Path.Combine(carpeta, "temp", "DEP", "Deposito.zip")));
         Assert.True(File.Exists(Path.Combine(carpeta, "destino", "certificado.pdf")));

@@ -22,7 +22,7 @@ public class IntecoTests
         return c;
     }
 
-    static string[] Entries(string zip)
+    internal static string[] Entries(string zip)
     {
         using (ZipArchive archive = ZipFile.OpenRead(zip))
         {

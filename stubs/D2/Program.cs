@@ -29,6 +29,7 @@ class Program
                 deposito = Path.Combine(Get("/DIRTRABAJO"), Get("/NOMBRE"));
             }
             string zip = Path.Combine(deposito, "Deposito.zip");
+            string salida;
 
             switch (command)
             {
@@ -55,8 +56,9 @@ class Program
                 case "/ENVIAR":
                     Loaded(zip);
                     Get("/FORZARENVIO");
-                    CopyDeposit(zip, Get("/DIRSALIDA"));
-                    CopyCertificate(Get("/DIRSALIDA"));
+                    salida = Get("/DIRSALIDA");
+                    CopyDeposit(zip, salida);
+                    CopyCertificate(salida);
                     break;
                 case "/GENERARPDF":
                     Loaded(zip);
@@ -73,7 +75,7 @@ class Program
                     break;
                 case "/TERMINARENVIO":
                     Loaded(zip);
-                    string salida = Get("/DIRSALIDA");
+                    salida = Get("/DIRSALIDA");
                     CopyDeposit(zip, salida);
                     CopyCertificate(salida);
                     if (string.Compare(Get("/ADJUNTARHUELLA"), "SI", true) == 0)
@@ -88,9 +90,10 @@ class Program
                     string certificado = Get("/PDFCERTIFICADO");
                     Require(ficheroZip, 2001);
                     Require(certificado, 2004);
-                    Directory.CreateDirectory(Get("/DIRSALIDA"));
-                    File.Copy(ficheroZip, Path.Combine(Get("/DIRSALIDA"), Path.GetFileName(ficheroZip)), true);
-                    File.Copy(certificado, Path.Combine(Get("/DIRSALIDA"), Path.GetFileName(certificado)), true);
+                    salida = Get("/DIRSALIDA");
+                    Directory.CreateDirectory(salida);
+                    CopyInto(ficheroZip, salida);
+                    CopyInto(certificado, salida);
                     break;
                 default:
                     throw new ArgumentException();
@@ -144,8 +147,13 @@ class Program
         if (_args.TryGetValue("/PDFCERTIFICADO", out certificado) && certificado.Length > 0)
         {
             Require(certificado, 2004);
-            File.Copy(certificado, Path.Combine(salida, Path.GetFileName(certificado)), true);
+            CopyInto(certificado, salida);
         }
+    }
+
+    static void CopyInto(string fichero, string salida)
+    {
+        File.Copy(fichero, Path.Combine(salida, Path.GetFileName(fichero)), true);
     }
 }
 
