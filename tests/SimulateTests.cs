@@ -79,6 +79,23 @@ public class SimulateTests
     }
 
     [Fact]
+    public void CurrentYearEnvironmentalProvisionsAreCheckedOnTheirOwnCodes()
+    {
+        const string movimiento = "ERROR CUADRE MOVIMIENTO PROVISIONES PARA ACTUACIONES MEDIOAMBIENTALES EJERCICIO ";
+        const string ajustes = "ERROR CUADRE OTROS AJUSTES REALIZADOS PROVISIONES MEDIOAMBIENTALES EJERCICIO ";
+        foreach (TiposBalance tipo in new[] { TiposBalance.normal, TiposBalance.mixto })
+        {
+            CCXBRL c = Filing(tipo, "B12345678");
+            c.DatosBalance.Add("bal", c.Ejercicios.Actual(), "99012", 10, "");
+            c.DatosBalance.Add("bal", c.Ejercicios.Actual(), "99008", 4, "");
+            Assert.ThrowsAny<Exception>(() => c.Simulate());
+            Assert.True(Has(c, TiposError.Recomendado, movimiento + "ACTUAL"));
+            Assert.True(Has(c, TiposError.Recomendado, ajustes + "ACTUAL"));
+            Assert.DoesNotContain(c.Errores, e => e.Descripcion == movimiento + "ANTERIOR" || e.Descripcion == ajustes + "ANTERIOR");
+        }
+    }
+
+    [Fact]
     public void GetValueReadsCurrentAndPreviousExercise()
     {
         CCXBRL c = Filing(TiposBalance.pyme, "B12345678");

@@ -280,31 +280,29 @@ public object EvalCode_12_256()
 return ToInt(GetValue("990129")) == ToInt(GetValue("990059")) + ToInt(GetValue("990069")) + ToInt(GetValue("990079")) + ToInt(GetValue("990089"));
 }
 [ErrorBOE(Tipo=12, Orden=257, Cuadro="", 
-Condicion="ToInt([990129]) == ToInt([990059]) + ToInt([990069]) + ToInt([990079]) + ToInt([990089])", Descripcion="ERROR CUADRE MOVIMIENTO PROVISIONES PARA ACTUACIONES MEDIOAMBIENTALES EJERCICIO ACTUAL", 
-Codes="990129, 990059, 990069, 990079, 990089")]
+Condicion="ToInt([99012]) == ToInt([99005]) + ToInt([99006]) + ToInt([99007]) + ToInt([99008])", Descripcion="ERROR CUADRE MOVIMIENTO PROVISIONES PARA ACTUACIONES MEDIOAMBIENTALES EJERCICIO ACTUAL", 
+Codes="99012, 99005, 99006, 99007, 99008")]
 public object EvalCode_12_257()
 {
-// This rule reads exactly the same codes as rule 256 above, so the two always give the same result
-// for the same values.
-return ToInt(GetValue("990129")) == ToInt(GetValue("990059")) + ToInt(GetValue("990069")) + ToInt(GetValue("990079")) + ToInt(GetValue("990089"));
+// This is the current-year form of rule 256, on the five-digit codes.
+return ToInt(GetValue("99012")) == ToInt(GetValue("99005")) + ToInt(GetValue("99006")) + ToInt(GetValue("99007")) + ToInt(GetValue("99008"));
 }
 [ErrorBOE(Tipo=12, Orden=258, Cuadro="", 
 Condicion="ToInt([990089]) == ToInt([990099]) + ToInt([990109]) + ToInt([990119])", Descripcion="ERROR CUADRE OTROS AJUSTES REALIZADOS PROVISIONES MEDIOAMBIENTALES EJERCICIO ANTERIOR", 
 Codes="990089, 990099, 990109, 990119")]
 public object EvalCode_12_258()
 {
-// 990089 is one of the lines added in rules 256 and 257, and here it is checked as a total of
+// 990089 is one of the lines added in rule 256, and here it is checked as a total of
 // 990099, 990109 and 990119.
 return ToInt(GetValue("990089")) == ToInt(GetValue("990099")) + ToInt(GetValue("990109")) + ToInt(GetValue("990119"));
 }
 [ErrorBOE(Tipo=12, Orden=259, Cuadro="", 
-Condicion="ToInt([990089]) == ToInt([990099]) + ToInt([990109]) + ToInt([990119])", Descripcion="ERROR CUADRE OTROS AJUSTES REALIZADOS PROVISIONES MEDIOAMBIENTALES EJERCICIO ACTUAL", 
-Codes="990089, 990099, 990109, 990119")]
+Condicion="ToInt([99008]) == ToInt([99009]) + ToInt([99010]) + ToInt([99011])", Descripcion="ERROR CUADRE OTROS AJUSTES REALIZADOS PROVISIONES MEDIOAMBIENTALES EJERCICIO ACTUAL", 
+Codes="99008, 99009, 99010, 99011")]
 public object EvalCode_12_259()
 {
-// This rule reads exactly the same codes as rule 258 above, so the two always give the same result
-// for the same values.
-return ToInt(GetValue("990089")) == ToInt(GetValue("990099")) + ToInt(GetValue("990109")) + ToInt(GetValue("990119"));
+// This is the current-year form of rule 258, on the five-digit codes.
+return ToInt(GetValue("99008")) == ToInt(GetValue("99009")) + ToInt(GetValue("99010")) + ToInt(GetValue("99011"));
 }
 /// <summary>
 /// The Orden values here drop from 259 to 71. The method name takes its suffix from Orden, not from

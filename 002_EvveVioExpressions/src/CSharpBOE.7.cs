@@ -473,13 +473,13 @@ namespace EvveVio.Expressions
         }
 
         [ErrorBOE(Tipo = 1, Orden = 257, Cuadro="",
-            Condicion= "ToInt([990129]) == ToInt([990059]) + ToInt([990069]) + ToInt([990079]) + ToInt([990089])",
+            Condicion= "ToInt([99012]) == ToInt([99005]) + ToInt([99006]) + ToInt([99007]) + ToInt([99008])",
             Descripcion = "ERROR CUADRE MOVIMIENTO PROVISIONES PARA ACTUACIONES MEDIOAMBIENTALES EJERCICIO ACTUAL",
-            Codes = "990129, 990059, 990069, 990079, 990089"
+            Codes = "99012, 99005, 99006, 99007, 99008"
         )]
         public Object EvalCode_1_257()
         {
-            return ToInt(GetValue("990129")) == ToInt(GetValue("990059")) + ToInt(GetValue("990069")) + ToInt(GetValue("990079")) + ToInt(GetValue("990089"));
+            return ToInt(GetValue("99012")) == ToInt(GetValue("99005")) + ToInt(GetValue("99006")) + ToInt(GetValue("99007")) + ToInt(GetValue("99008"));
         }
 
         /// <summary>

@@ -9,14 +9,14 @@ namespace EvveVio.Expressions
         // 20120503, Comprobaciones que realiza la AC actualmente, ONLY ERRORS.
         [ErrorBOE(
             Tipo = 1, Orden = 259, Cuadro = "",
-            Condicion = @"ToInt([990089]) == ToInt([990099]) + ToInt([990109]) + ToInt([990119])",
+            Condicion = @"ToInt([99008]) == ToInt([99009]) + ToInt([99010]) + ToInt([99011])",
             Descripcion = "ERROR CUADRE OTROS AJUSTES REALIZADOS PROVISIONES MEDIOAMBIENTALES EJERCICIO ACTUAL",
-            Codes = "990089, 990099, 990109, 990119")]
+            Codes = "99008, 99009, 99010, 99011")]
         public object EvalCode_1_259()
         {
-            // This is a Tipo 1 rule: 990089 must equal the sum of 990099, 990109 and 990119. For
+            // This is a Tipo 1 rule: 99008 must equal the sum of 99009, 99010 and 99011. For
             // example 100 = 60 + 30 + 10 passes.
-            return ToInt(GetValue("990089")) == ToInt(GetValue("990099")) + ToInt(GetValue("990109")) + ToInt(GetValue("990119"));
+            return ToInt(GetValue("99008")) == ToInt(GetValue("99009")) + ToInt(GetValue("99010")) + ToInt(GetValue("99011"));
         }
 
 		// 20120101, Para Cuentas Normales, ONLY WARNINGS.
