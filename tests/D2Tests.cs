@@ -1,7 +1,9 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Security.Cryptography;
+using System.Threading.Tasks;
 using EvveVio;
 using EvveVio.Common;
 using EvveVio.Enums;
@@ -92,6 +94,25 @@ public class D2Tests
         c.D2File = Path.Combine(carpeta, "NoD2.exe");
         exp = Assert.ThrowsAny<Exception>(() => c.Execute(false));
         Assert.Contains("No existe el fichero NoD2.exe", exp.Message);
+    }
+
+    // A program that writes 200 KB to its error stream, more than a pipe holds, before it ends.
+    internal static string Noisy(string fichero, string fin)
+    {
+        File.WriteAllText(fichero, "#!/bin/sh\nhead -c 200000 /dev/zero >&2\n" + fin + "\n");
+        Process.Start("chmod", "+x " + fichero).WaitForExit();
+        return fichero;
+    }
+
+    [Fact]
+    public void MuchErrorOutputDoesNotBlockTheD2Program()
+    {
+        string carpeta;
+        CCXBRL c = Deposit(out carpeta);
+        c.D2File = Noisy(Path.Combine(carpeta, "D2.sh"), "echo 0");
+        Task<bool> validar = Task.Run(() => c.ValidarDepositoD2());
+        Assert.True(validar.Wait(TimeSpan.FromSeconds(60)));
+        Assert.True(validar.Result);
     }
 
     [Fact]

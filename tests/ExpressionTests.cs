@@ -71,5 +71,10 @@ public class ExpressionTests
         Assert.Null(no.Error);
         Assert.False(no.Result);
         Assert.Equal("ToInt(\"1200\") > 1200", no.Condition);
+
+        c.DatosPortada.Add(c.Ejercicios.Actual(), "01020", null);
+        CSharpExpressionResult vacio = expression.Evaluate("[01020] == \"\"");
+        Assert.Null(vacio.Error);
+        Assert.True(vacio.Result);
     }
 }

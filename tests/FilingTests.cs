@@ -69,6 +69,9 @@ public class FilingTests
         ficheros.Add(Fichero("a.PDF", 10), 8);
         ficheros.Add(Fichero("b.pdf", 10), 8);
         Assert.Equal(new[] { "OTROS01.pdf", "OTROS02.pdf" }, ficheros.OtrosFicheros.Select(f => f.FileName));
+        ficheros.Remove(ficheros.OtrosFicheros[0]);
+        ficheros.Add(Fichero("c.pdf", 10), 8);
+        Assert.Equal(new[] { "OTROS02.pdf", "OTROS01.pdf" }, ficheros.OtrosFicheros.Select(f => f.FileName));
 
         ficheros.Add(Fichero("gestion.pdf", 6 * 1024 * 1024), 3);
         string grande = Fichero("auditoria.pdf", 4 * 1024 * 1024);
@@ -99,15 +102,32 @@ public class FilingTests
         Assert.Equal("B12345678", (string)XDocument.Load(fichero).Root.Element("Cabecera").Element("CIF"));
         Assert.Equal(new[] { "01010", "01020", "01101", "01102", "8081004", "9999999" }, Codigos(fichero));
 
-        new XMLDeposito(fichero, c).Save2D();
+        CCXBRL otra = SimulateTests.Filing(TiposBalance.pyme, "A87654321");
+        XMLDeposito primero = new XMLDeposito(fichero, c);
+        new XMLDeposito(Temp("Otro.xml"), otra);
+        primero.Save2D();
+        Assert.Equal("B12345678", (string)XDocument.Load(fichero).Root.Element("Cabecera").Element("CIF"));
         Assert.Equal(new[] { "01010", "01020", "01101", "01102", "8081004" }, Codigos(fichero));
 
-        new XMLficheroD2(fichero, c).Save();
+        XMLficheroD2 d2 = new XMLficheroD2(fichero, c);
+        new XMLficheroD2(Temp("Otro.xml"), otra);
+        d2.Save();
         string[] codigos = Codigos(fichero);
         Assert.Equal(new[] { "1010", "1020", "1101", "1102" }, codigos.Take(4));
         Assert.Contains("8081997", codigos);
         XElement nota = Claves(fichero).Single(x => (string)x.Element("Codigo") == "1200098");
         Assert.Equal("nota", (string)nota.Element("Valor"));
+    }
+
+    [Fact]
+    public void AnXmlFileWrittenThroughItsWriterIsSavedOnDispose()
+    {
+        string fichero = Temp("propio.xml");
+        using (XMLFile xml = new XMLFile(fichero))
+        {
+            xml.Xml.WriteElementString("Esquema", "x");
+        }
+        Assert.Equal("x", (string)XDocument.Load(fichero).Root);
     }
 
     [Fact]

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
+using System.Threading.Tasks;
 using EvveVio;
 using EvveVio.Common;
 using EvveVio.Enums;
@@ -74,5 +75,19 @@ public class IntecoTests
         Assert.False(File.Exists(Path.Combine(c.IntecoPath, "PGCCommandSelector2.bat")));
         Error error = Assert.Single(c.Errores);
         Assert.Contains("Se intenta con la configuración del fichero", error.Descripcion);
+    }
+
+    [Fact]
+    public void MuchErrorOutputDoesNotBlockTheConverter()
+    {
+        string carpeta;
+        CCXBRL c = Inteco(true, out carpeta);
+        string bat = Path.Combine(c.IntecoPath, "PGCCommandSelector.bat");
+        File.Move(bat, Path.Combine(c.IntecoPath, "convertidor.sh"));
+        D2Tests.Noisy(bat, "exec ./convertidor.sh \"$@\"");
+
+        Task execute = Task.Run(() => c.Execute(false));
+        Assert.True(execute.Wait(TimeSpan.FromSeconds(60)));
+        Assert.Contains("Deposito.xbrl", Entries(c.GetNameZIP));
     }
 }

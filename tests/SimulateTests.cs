@@ -79,6 +79,15 @@ public class SimulateTests
     }
 
     [Fact]
+    public void ANullCoverValueIsEvaluatedByItsRules()
+    {
+        CCXBRL c = Filing(TiposBalance.pyme, "B12345678");
+        c.DatosPortada.Add(c.Ejercicios.Actual(), "01020", null);
+        Assert.Throws<ErroresObligatoriosExeption>(() => c.Simulate());
+        Assert.DoesNotContain(c.Errores, e => e.TipoError == TiposError.Validacion);
+    }
+
+    [Fact]
     public void CurrentYearEnvironmentalProvisionsAreCheckedOnTheirOwnCodes()
     {
         const string movimiento = "ERROR CUADRE MOVIMIENTO PROVISIONES PARA ACTUACIONES MEDIOAMBIENTALES EJERCICIO ";

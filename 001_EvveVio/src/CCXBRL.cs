@@ -852,10 +852,13 @@ namespace EvveVio
                 };
                 myProcess.StartInfo = myProcessStartInfo;
                 myProcess.Start();
-                // Standard output is read to the end before waiting for exit so that a full output
-                // pipe cannot block the child while this process waits on it. Standard error is
-                // redirected but never read.
+                // Standard error is drained in the background and standard output is read to the
+                // end before waiting for exit, so that neither full pipe can block the child while
+                // this process waits on it. The process is waited on and released on every path.
+                myProcess.BeginErrorReadLine();
                 repuesta = myProcess.StandardOutput.ReadToEnd();
+                myProcess.WaitForExit();
+                myProcess.Dispose();
                 repuesta = repuesta.Replace("\r", "").Replace("\n", "");
 
                 // The external program prints "0" on its standard output when it succeeds; any
@@ -867,10 +870,6 @@ namespace EvveVio
                     CapturarErrores(fileNameError);
                     throw new System.Exception(repuesta);
                 }
-
-                // This wait is only reached on success; on failure the exception is thrown without
-                // waiting for the process to exit.
-                myProcess.WaitForExit();
 
                 return true;
             }
@@ -889,6 +888,7 @@ namespace EvveVio
         /// <param name="fileNameError">nombre del fichero de errores</param>
         public void CapturarErrores(string fileNameError)
         {
+            StreamReader sr = null;
             try
             {
                 TiposError tipoError = TiposError.Obligatorio;
@@ -897,15 +897,13 @@ namespace EvveVio
 
                 if (File.Exists(fileNameError))
                 {
-                    // The reader is not closed if a line throws, so the log file can stay open.
-                    StreamReader sr = new StreamReader(fileNameError);
+                    sr = new StreamReader(fileNameError);
                     string line;
                     while ((line = sr.ReadLine()) != null)
                     {
-                        // A line counts only if it matches "<digits> | <text>". The code may have
-                        // no digits, and then Substring on the next line and Convert.ToInt32
-                        // throw, which is reported as a failure to load the log.
-                        System.Text.RegularExpressions.Regex Lineas = new System.Text.RegularExpressions.Regex(@"(?<Codigo>\d*)\s+\|\s+(?<Descripcion>.+)");
+                        // A line counts only if it matches "<digits> | <text>"; a line with no
+                        // digits before the separator is skipped.
+                        System.Text.RegularExpressions.Regex Lineas = new System.Text.RegularExpressions.Regex(@"(?<Codigo>\d+)\s+\|\s+(?<Descripcion>.+)");
                         System.Text.RegularExpressions.MatchCollection matches = Lineas.Matches(line);
                         if (matches.Count > 0)
                         {
@@ -938,6 +936,8 @@ namespace EvveVio
             }
             catch (System.Exception exp)
             {
+                if (sr != null)
+                    sr.Close();
                 throw new System.Exception(string.Format("Error en la carga del fichero de incidencias: {0} - Error: {1}", fileNameError, exp.Message));
             }
         }
@@ -1011,8 +1011,11 @@ namespace EvveVio
                 myProcess.StartInfo.CreateNoWindow = true;
 
                 myProcess.Start();
+                // The error stream is drained so that the converter cannot block on a full pipe.
+                myProcess.BeginErrorReadLine();
 
                 myProcess.WaitForExit();
+                myProcess.Dispose();
 
 
             }
@@ -1020,26 +1023,24 @@ namespace EvveVio
             {
                 throw;
             }
-            finally
+
+            // This runs only once the converter has run, so an earlier failure reaches the caller
+            // as it is. If no XBRL file exists, the next PGCCommandSelector*.bat becomes the
+            // active one; without an alternative, the missing file raises an error.
+            batPath = UseAlternativeXBRLConfig(deposito);
+            IncorporarErroresXBRL(errorInteco);
+            if (!File.Exists(deposito))
             {
-                // The finally block also runs when the conversion throws. If no XBRL file exists,
-                // the next PGCCommandSelector*.bat becomes the active one; without an alternative,
-                // the missing file raises an error.
-                batPath = UseAlternativeXBRLConfig(deposito);
-                IncorporarErroresXBRL(errorInteco);
-                if (!File.Exists(deposito))
+                string msg = string.Format("No se ha podido crear el fichero {0} requerido para presentar el Depósito Digital.", deposito);
+                if (batPath.Length > 0)
                 {
-                    string msg = string.Format("No se ha podido crear el fichero {0} requerido para presentar el Depósito Digital.", deposito);
-                    if (batPath.Length > 0)
-                    {
-                        msg += string.Format(" Se intenta con la configuración del fichero {0}.", batPath);
-                    }
-                    this._errores.Add(0, TiposError.Obligatorio, msg);
-                    if (batPath.Length == 0)
-                        throw new System.Exception(msg);
+                    msg += string.Format(" Se intenta con la configuración del fichero {0}.", batPath);
                 }
-                UpdateXBRL(deposito);
+                this._errores.Add(0, TiposError.Obligatorio, msg);
+                if (batPath.Length == 0)
+                    throw new System.Exception(msg);
             }
+            UpdateXBRL(deposito);
 
             return batPath.Length > 0;
         }
@@ -1434,6 +1435,7 @@ namespace EvveVio
             }
             catch
             {
+                throw;
             }
             finally
             {
@@ -1572,9 +1574,9 @@ namespace EvveVio
         {
             try
             {
-                // Versions are compared as versions, so "9.0" comes before "10.0". If the
-                // version cannot be read, the check passes.
-                return new Version(FileVersionInfo.GetVersionInfo(this._ejecutableD2).ProductVersion).CompareTo(new Version(versionToCheck)) > 0;
+                // Versions are compared as versions, so "9.0" comes before "10.0", and the version
+                // asked for is itself correct. If the version cannot be read, the check passes.
+                return new Version(FileVersionInfo.GetVersionInfo(this._ejecutableD2).ProductVersion).CompareTo(new Version(versionToCheck)) >= 0;
             }
             catch (System.Exception) { return true; }
         }

@@ -23,11 +23,13 @@ namespace EvveVio
 			if (item.TipoFichero == TiposFichero.Otros)
 			{
 				List<FicheroAdjunto> listaFicheros = this.OtrosFicheros;
-				// 8 + 81 = 89. FileIndex becomes count + 1, giving 1 to 89, which fits the
-				// two-digit suffix in FicheroAdjunto.FileName.
+				// 8 + 81 = 89. FileIndex becomes the lowest number no other file holds, giving 1
+				// to 89, which fits the two-digit suffix in FicheroAdjunto.FileName.
 				if (listaFicheros.Count < 8 + 81)
 				{
-					item.FileIndex = listaFicheros.Count + 1;
+					item.FileIndex = 1;
+					while (listaFicheros.Exists(delegate(FicheroAdjunto f) { return f.FileIndex == item.FileIndex; }))
+						item.FileIndex++;
 				}
 				else
 				{

@@ -13,10 +13,13 @@ namespace EvveVio
 		#region Fields
 
 		/// <summary>
-		/// This field is static, so every instance and CalculateCodigosPreimpresos share it. The
-		/// latest constructor or call decides which CCXBRL the next write reads.
+		/// The CCXBRL that CalculateCodigosPreimpresos and its helpers read.
 		/// </summary>
 		private static CCXBRL _ccxbrl;
+		/// <summary>
+		/// The CCXBRL this instance writes, set by its constructor.
+		/// </summary>
+		private CCXBRL _ccxbrlFichero;
 
 		#endregion
 
@@ -24,7 +27,7 @@ namespace EvveVio
 
 		public XMLDeposito(string filename, CCXBRL ccxbrl) : base(filename)
 		{
-			_ccxbrl = ccxbrl;
+			_ccxbrlFichero = ccxbrl;
 		}
 
 		#endregion
@@ -104,26 +107,26 @@ namespace EvveVio
 		private void CreateCabecera()
 		{
 			int pos;
-			Ejercicio ejercicio = _ccxbrl.Ejercicios.Actual();
+			Ejercicio ejercicio = _ccxbrlFichero.Ejercicios.Actual();
 
 			Xml.WriteStartElement("Cabecera");
 
-			pos = _ccxbrl.DatosPortada.IndexOf(ejercicio,"01010");
+			pos = _ccxbrlFichero.DatosPortada.IndexOf(ejercicio,"01010");
 			if (pos > -1)
 			{
-				CreateItemCabecera("CIF", _ccxbrl.DatosPortada[pos].Valor);
+				CreateItemCabecera("CIF", _ccxbrlFichero.DatosPortada[pos].Valor);
 			}
 
-			pos = _ccxbrl.DatosPortada.IndexOf(ejercicio,"01020");
+			pos = _ccxbrlFichero.DatosPortada.IndexOf(ejercicio,"01020");
 			if (pos > -1)
 			{
-				CreateItemCabecera("RazonSocial", _ccxbrl.DatosPortada[pos].Valor);
+				CreateItemCabecera("RazonSocial", _ccxbrlFichero.DatosPortada[pos].Valor);
 			}
 
-			CreateItemCabecera("TipoCuestionario", _ccxbrl.DatosCabecera.TipoCuestionario);
-			CreateItemCabecera("IdiomaCuestionario", _ccxbrl.DatosCabecera.IdiomaCuestionario);
-			CreateItemCabecera("MemoriaNormalizada", _ccxbrl.DatosCabecera.MemoriaNormalizada.ToString());
-			CreateItemCabecera("Ejercicio", _ccxbrl.DatosCabecera.Ejercicio.ToString());
+			CreateItemCabecera("TipoCuestionario", _ccxbrlFichero.DatosCabecera.TipoCuestionario);
+			CreateItemCabecera("IdiomaCuestionario", _ccxbrlFichero.DatosCabecera.IdiomaCuestionario);
+			CreateItemCabecera("MemoriaNormalizada", _ccxbrlFichero.DatosCabecera.MemoriaNormalizada.ToString());
+			CreateItemCabecera("Ejercicio", _ccxbrlFichero.DatosCabecera.Ejercicio.ToString());
 
 			Xml.WriteEndElement();
 		}
@@ -168,7 +171,7 @@ namespace EvveVio
 			};
 
 			// Cover keys are written only when GetValue returns a non-empty string.
-			EvveVio.Expressions.ICSharpBOE cSharpBOEObject = CCXBRL.GetCSharpBOEObject(_ccxbrl);
+			EvveVio.Expressions.ICSharpBOE cSharpBOEObject = CCXBRL.GetCSharpBOEObject(_ccxbrlFichero);
 			for (int i = 0; i < claves.Length; i++)
 			{
 				string valor = cSharpBOEObject.GetValue(claves[i]);				
@@ -179,11 +182,11 @@ namespace EvveVio
 			}
 
 			// Los demás
-			for (int i = 0; i < _ccxbrl.DatosDeposito.Count; i++)
+			for (int i = 0; i < _ccxbrlFichero.DatosDeposito.Count; i++)
 			{
 				// Every deposit entry is written, with no filter on empty values. A null Valor is
 				// written as an empty string.
-				CreateItemClave(_ccxbrl.DatosDeposito[i].CodigoPreimpreso, Convert.ToString(_ccxbrl.DatosDeposito[i].Valor));
+				CreateItemClave(_ccxbrlFichero.DatosDeposito[i].CodigoPreimpreso, Convert.ToString(_ccxbrlFichero.DatosDeposito[i].Valor));
 			}
 
 			Xml.WriteEndElement();
@@ -226,7 +229,7 @@ namespace EvveVio
 				"8081209"	// Acta de la Junta
 			};
 
-			EvveVio.Expressions.ICSharpBOE cSharpBOEObject = CCXBRL.GetCSharpBOEObject(_ccxbrl);
+			EvveVio.Expressions.ICSharpBOE cSharpBOEObject = CCXBRL.GetCSharpBOEObject(_ccxbrlFichero);
 			for (int i = 0; i < claves.Length; i++)
 			{
 				string valor = cSharpBOEObject.GetValue(claves[i]);				
@@ -240,10 +243,10 @@ namespace EvveVio
 			// present.
 			for (int i = 0; i < preimpresos.Length; i++)
 			{
-				int pos = _ccxbrl.DatosDeposito.IndexOf(preimpresos[i]);
+				int pos = _ccxbrlFichero.DatosDeposito.IndexOf(preimpresos[i]);
 				if (pos > -1)
 				{
-					CreateItemClave(preimpresos[i], Convert.ToString(_ccxbrl.DatosDeposito[pos].Valor));
+					CreateItemClave(preimpresos[i], Convert.ToString(_ccxbrlFichero.DatosDeposito[pos].Valor));
 				}
 			}
 
@@ -251,8 +254,7 @@ namespace EvveVio
 		}
 		/// <summary>
 		/// Adds the summary codes 8081010 and 8081997 only when missing, so values set earlier are
-		/// kept. This call also repoints the shared static CCXBRL that all XMLDeposito instances
-		/// write from.
+		/// kept.
 		/// </summary>
 		public static void CalculateCodigosPreimpresos(CCXBRL ccxbrl)
 		{

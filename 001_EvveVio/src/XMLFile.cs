@@ -7,7 +7,7 @@ namespace EvveVio
 	/// <summary>
 	/// Summary description for XMLFile.
 	/// </summary>
-	public class XMLFile
+	public class XMLFile : System.IDisposable
 	{
 		#region Fields
 
@@ -36,7 +36,7 @@ namespace EvveVio
 		/// <summary>
 		/// Copies the buffered XML to disk if Close never ran.
 		/// </summary>
-		~XMLFile()
+		public void Dispose()
 		{
 			Close();
 		}
@@ -60,8 +60,8 @@ namespace EvveVio
 
 		/// <summary>
 		/// Bytes before the first '&lt;' are skipped, which drops the UTF-8 byte order mark the
-		/// writer emits. Runs only once, since _xml is null afterwards. Errors during the copy are
-		/// ignored and not reported to the caller.
+		/// writer emits. Runs only once, since _xml is null afterwards. Errors during the copy reach
+		/// the caller, and the file and the buffers are released either way.
 		/// </summary>
 		protected void Close()
 		{
@@ -93,7 +93,9 @@ namespace EvveVio
 							_file.WriteByte(b);
 						}
 					}
-
+				}
+				finally
+				{
 					_file.Close();
 					_file.Dispose();
 
@@ -102,9 +104,6 @@ namespace EvveVio
 
 					_stream.Dispose();
 					_stream = null;
-				}
-				catch
-				{
 				}
 			}
 		}

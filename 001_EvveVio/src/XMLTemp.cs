@@ -501,9 +501,8 @@ namespace EvveVio
                     r = _ccxbrl.DatosBalance[i].Ejercicio.Codigo.ToString() + _ccxbrl.DatosBalance[i].CodigoBalance + _ccxbrl.DatosBalance[i].Fila;
                     // Módulo
                     Xml.WriteStartElement("module");
-                    // Unlike the cover modules, these dates use the thread's current culture
-                    // rather than Tools.CultureInfo.
-                    CreateModule(_ccxbrl.DatosBalance[i].CodigoBalance, _ccxbrl.DatosBalance[i].Ejercicio.FechaInicio.ToString("yyyy-MM-dd"), _ccxbrl.DatosBalance[i].Ejercicio.FechaFin.ToString("yyyy-MM-dd"), "euro", _decimals); // module
+                    // As in the cover modules, these dates use Tools.CultureInfo.
+                    CreateModule(_ccxbrl.DatosBalance[i].CodigoBalance, _ccxbrl.DatosBalance[i].Ejercicio.FechaInicio.ToString("yyyy-MM-dd", EvveVio.Common.Tools.CultureInfo), _ccxbrl.DatosBalance[i].Ejercicio.FechaFin.ToString("yyyy-MM-dd", EvveVio.Common.Tools.CultureInfo), "euro", _decimals); // module
                     abierto = true;
                 }
 

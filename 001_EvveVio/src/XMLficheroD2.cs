@@ -13,10 +13,9 @@ namespace EvveVio
 		#region Fields
 
 		/// <summary>
-		/// This field is static and shared by every instance, so constructing a new XMLficheroD2
-		/// changes the data an earlier one writes.
+		/// Each instance writes from the CCXBRL it was constructed with.
 		/// </summary>
-		private static CCXBRL _ccxbrl;
+		private CCXBRL _ccxbrl;
 
 		#endregion
 
@@ -152,7 +151,7 @@ namespace EvveVio
 
 			EvveVio.Expressions.ICSharpBOE cSharpBOEObject = CCXBRL.GetCSharpBOEObject(_ccxbrl);
 			// This must run before the deposit loop below so that 8081010 and 8081997 exist and
-			// are written. It also repoints XMLDeposito's static CCXBRL to this one.
+			// are written.
 			XMLDeposito.CalculateCodigosPreimpresos(_ccxbrl);
 			for (int i = 0; i < claves.Length; i++)
 			{

@@ -63,7 +63,7 @@ namespace EvveVio.Enums
 
       if (IsValid(codigoBalance))
       {
-        if (codigoBalance == Balance.patnetB)
+        if (String.Compare(codigoBalance, Balance.patnetB, true) == 0)
           resul = TiposXML.table;
         else
           resul = TiposXML.item;

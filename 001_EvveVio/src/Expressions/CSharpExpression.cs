@@ -60,7 +60,7 @@ namespace EvveVio.Expressions
               string literal = (value ?? "").Replace("\\", "\\\\").Replace("\"", "\\\"").Replace("\r", "\\r").Replace("\n", "\\n").Replace("$", "$$");
               conditionParced = Regex.Replace(conditionParced, "\\[" + code + "\\]", "\"" + literal + "\"");
               nums.Add(code);
-              values.Add(value.Replace(",", "."));
+              values.Add((value ?? "").Replace(",", "."));
             }
           }
         }
@@ -90,8 +90,8 @@ namespace EvveVio.Expressions
       {
         foreach (string code in attribute.Codes.Split(','))
         {
-          string value = boe.GetValue(code.Trim());
-          condition = Regex.Replace(condition, "\\[" + code.Trim() + "\\]", "\"" + value + "\"");
+          string value = boe.GetValue(code.Trim()) ?? "";
+          condition = Regex.Replace(condition, "\\[" + code.Trim() + "\\]", "\"" + value.Replace("$", "$$") + "\"");
           values.Add(value.Replace(",", "."));
         }
 
