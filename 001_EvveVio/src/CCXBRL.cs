@@ -854,7 +854,8 @@ namespace EvveVio
                 myProcess.Start();
                 // Standard error is drained in the background and standard output is read to the
                 // end before waiting for exit, so that neither full pipe can block the child while
-                // this process waits on it. The process is waited on and released on every path.
+                // this process waits on it. The process is waited on and released whether its answer
+                // is success or failure.
                 myProcess.BeginErrorReadLine();
                 repuesta = myProcess.StandardOutput.ReadToEnd();
                 myProcess.WaitForExit();
