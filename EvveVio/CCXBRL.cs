@@ -919,14 +919,14 @@ namespace EvveVio
                             }
 
                             //Comprobamos si tenemos los datos del error envuelto en el formato BOE o no
-                            descripciones = matches[0].Groups["Descripcion"].Value.Split("#"[0]);
+                            descripciones = matches[0].Groups["Descripcion"].Value.Split('#');
                             if (descripciones.Length > 1)
                             {
-                                descripcion = Convert.ToString(descripciones[1]) + " (" + Convert.ToString(descripciones[0]) + ")";
+                                descripcion = descripciones[1] + " (" + descripciones[0] + ")";
                             }
                             else
                             {
-                                descripcion = Convert.ToString(descripciones[0]);
+                                descripcion = descripciones[0];
                             }
                             int errNumber = Convert.ToInt32(matches[0].Groups["Codigo"].Value);
                             this._errores.Add(errNumber, tipoError, descripcion);
@@ -1231,7 +1231,7 @@ namespace EvveVio
             // The file name is registry (5 digits, left zero padded) + company code (9) + year (4)
             // + control digit (0 or 1 character). For example registry 28, code "B1234567", year
             // 2020 and digit 7 give "00028B1234567_20207.zip".
-            string regMerc = (string)("00000" + this._datosCabecera.RegistroMercantil);
+            string regMerc = "00000" + this._datosCabecera.RegistroMercantil;
             regMerc = regMerc.Substring(regMerc.Length - 5);
 
             // The company code is padded with underscores and cut to exactly nine characters; a
@@ -1241,15 +1241,15 @@ namespace EvveVio
 
             // Only the last four digits of the year are kept, so a longer value is cut from the
             // left.
-            string anno = (string)("0000" + this._datosCabecera.Ejercicio.ToString());
+            string anno = "0000" + this._datosCabecera.Ejercicio.ToString();
             anno = anno.Substring(anno.Length - 4);
 
             // Appending a space and trimming lets an empty digit yield an empty string instead of
             // failing on Substring.
-            string D2 = this._datosCabecera.Digito + " ";
-            D2 = D2.Substring(0, 1).Trim();
+            string digito = this._datosCabecera.Digito + " ";
+            digito = digito.Substring(0, 1).Trim();
 
-            return Path.Combine(this._destinationPath, regMerc + codigoMercantil + anno + D2 + ".zip");
+            return Path.Combine(this._destinationPath, regMerc + codigoMercantil + anno + digito + ".zip");
         }
 
         private void CheckErrorsBOEInMemory()
@@ -1280,7 +1280,7 @@ namespace EvveVio
                 XMLDeposito.CalculateCodigosPreimpresos(this);
 
                 ErroresBOE._tipoBalance = this.DatosCabecera.TipoBalance;
-                ErroresBOE._condicion1 = true;
+                ErroresBOE._condicionAccionesPropias = true;
 
                 EvveVio.Expressions.ICSharpBOE codigoCSharp = GetCSharpBOEObject(this);
                 foreach (MethodInfo method in codigoCSharp.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public))

@@ -27,7 +27,7 @@ namespace EvveVio
         /// <summary>
         /// Condición a cumplir para los casos comentados
         /// </summary>
-        internal static bool _condicion1;
+        internal static bool _condicionAccionesPropias;
 
         #endregion
 
@@ -120,8 +120,8 @@ namespace EvveVio
         /// <returns>True si encuentra el elemento</returns>
         public static bool TipoErrorObligatorio(ErrorBOE item)
         {
-            // The filter reads the static fields _tipoBalance and _condicion1 rather than
-            // parameters, so they must be set before filtering, and they are shared by every
+            // These filters read the static fields _tipoBalance and _condicionAccionesPropias rather
+            // than parameters, so they must be set before filtering, and they are shared by every
             // instance and thread.
             switch (_tipoBalance)
             {
@@ -161,25 +161,25 @@ namespace EvveVio
             switch (_tipoBalance)
             {
                 case TiposBalance.abreviado:
-                    // The own-shares document check counts only when _condicion1 is true, and
-                    // unlike the mandatory checks the normal-model recommendations are not added
-                    // to the other models.
+                    // The own-shares document check counts only when _condicionAccionesPropias is
+                    // true, and unlike the mandatory checks the normal-model recommendations are
+                    // not added to the other models.
                     return item.TipoError ==
-                        (int)TiposErrorBOE.CumplimientoRecomendadoModeloAbreviado || (_condicion1 &&
+                        (int)TiposErrorBOE.CumplimientoRecomendadoModeloAbreviado || (_condicionAccionesPropias &&
                         item.TipoError == (int)TiposErrorBOE.CumplimientoRecomendadoDocumentoAccionesParticipacionesPropias);
 
                 case TiposBalance.mixto:
                     return item.TipoError ==
-                        (int)TiposErrorBOE.CumplimientoRecomendadoModeloMixto || (_condicion1 &&
+                        (int)TiposErrorBOE.CumplimientoRecomendadoModeloMixto || (_condicionAccionesPropias &&
                         item.TipoError == (int)TiposErrorBOE.CumplimientoRecomendadoDocumentoAccionesParticipacionesPropias);
 
                 case TiposBalance.normal:
                     return item.TipoError == (int)TiposErrorBOE.CumplimientoRecomendadoModeloNormal ||
-                        (_condicion1 && item.TipoError == 
+                        (_condicionAccionesPropias && item.TipoError == 
                         (int)TiposErrorBOE.CumplimientoRecomendadoDocumentoAccionesParticipacionesPropias);
 
                 case TiposBalance.pyme:
-                    return item.TipoError == (int)TiposErrorBOE.CumplimientoRecomendadoModeloPyme || (_condicion1 &&
+                    return item.TipoError == (int)TiposErrorBOE.CumplimientoRecomendadoModeloPyme || (_condicionAccionesPropias &&
                         item.TipoError == (int)TiposErrorBOE.CumplimientoRecomendadoDocumentoAccionesParticipacionesPropias);
 
                 default:

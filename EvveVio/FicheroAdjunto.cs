@@ -90,77 +90,78 @@ namespace EvveVio
 		#region Private methods
 
 		/// <summary>
-		/// Matches the extension, dot included, ignoring case. Types 1, 3 and 8 accept TXT, JPG,
-		/// TIF and PDF. Types 2, 4, 5, 6 and 7 accept JPG, TIF and PDF, and type 9 only XHTML.
-		/// Variants such as .jpeg or .tiff, and any other type number, return false.
+		/// Matches the extension, dot included, ignoring case. Memoria, Gestion and Otros accept
+		/// TXT, JPG, TIF and PDF. Acciones, Auditoria, NoFinanciera, SICAV and Convocatoria accept
+		/// JPG, TIF and PDF, and ISPXP only XHTML. Variants such as .jpeg or .tiff, and any other
+		/// type number, return false.
 		/// </summary>
 		private bool ExtensionCorrecta(string sourcePath, int tipoFichero)
 		{
 			// Solo si la extensión del fichero no es la correcta no dejamos añadir el fichero
 
 			string extension;
-			bool sw = false;
+			bool correcta = false;
 
 			extension = Path.GetExtension(sourcePath);
-			switch(tipoFichero)
+			switch ((TiposFichero)tipoFichero)
 			{
-				case 1: // RemesaD1
+				case TiposFichero.Memoria:
 					if (string.Compare(extension, ".TXT", true) == 0 || string.Compare(extension, ".JPG", true) == 0 || string.Compare(extension, ".TIF", true) == 0 || string.Compare(extension, ".PDF", true) == 0)
 					{
-						sw = true;
+						correcta = true;
 					}
 					break;
-				case 2: // RemesaD2
+				case TiposFichero.Acciones:
 					if (string.Compare(extension, ".JPG", true) == 0 || string.Compare(extension, ".TIF", true) == 0 || string.Compare(extension, ".PDF", true) == 0)
 					{
-						sw = true;
+						correcta = true;
 					}
 					break;
-                case 3: // ZIP_AUDITORES_XBRL
+                case TiposFichero.Gestion:
                     if (string.Compare(extension, ".TXT", true) == 0 || string.Compare(extension, ".JPG", true) == 0 || string.Compare(extension, ".TIF", true) == 0 || string.Compare(extension, ".PDF", true) == 0)
                     {
-                        sw = true;
+                        correcta = true;
                     }
                     break;
-                case 4:
+                case TiposFichero.Auditoria:
                     if (string.Compare(extension, ".JPG", true) == 0 || (string.Compare(extension, ".TIF", true) == 0) || (string.Compare(extension, ".PDF", true) == 0))
                     {
-                        sw = true;
+                        correcta = true;
                     }
                     break;
-				case 5:
+				case TiposFichero.NoFinanciera:
 					if (string.Compare(extension, ".JPG", true) == 0 || string.Compare(extension, ".TIF", true) == 0 || string.Compare(extension, ".PDF", true) == 0)
 					{
-						sw = true;
+						correcta = true;
 					}
 					break;
-                case 6:
+                case TiposFichero.SICAV:
                     if (string.Compare(extension, ".JPG", true) == 0 || string.Compare(extension, ".TIF", true) == 0 || string.Compare(extension, ".PDF", true) == 0)
                     {
-                        sw = true;
+                        correcta = true;
                     }
                     break;
-                case 7:
+                case TiposFichero.Convocatoria:
 					if (string.Compare(extension, ".JPG", true) == 0 || string.Compare(extension, ".TIF", true) == 0 || string.Compare(extension, ".PDF", true) == 0)
 					{
-						sw = true;
+						correcta = true;
 					}
 					break;
-				case 8:
+				case TiposFichero.Otros:
 					if (string.Compare(extension, ".TXT", true) == 0 || string.Compare(extension, ".JPG", true) == 0 || string.Compare(extension, ".TIF", true) == 0 || string.Compare(extension, ".PDF", true) == 0)
 					{
-						sw = true;
+						correcta = true;
 					}
 					break;
-				case 9:
+				case TiposFichero.ISPXP:
 					if (string.Compare(extension, ".XHTML", true) == 0)
 					{
-						sw = true;
+						correcta = true;
 					}
 					break;
 			}
 
-			return sw;
+			return correcta;
 		}
 
 		#endregion

@@ -23,9 +23,9 @@ namespace EvveVio
 			if (item.TipoFichero == TiposFichero.Otros)
 			{
 				List<FicheroAdjunto> listaFicheros = this.OtrosFicheros;
-				// 8 + 81 = 89. FileIndex becomes the lowest number no other file holds, giving 1
-				// to 89, which fits the two-digit suffix in FicheroAdjunto.FileName.
-				if (listaFicheros.Count < 8 + 81)
+				// FileIndex becomes the lowest number no other file holds, giving 1 to 89, which
+				// fits the two-digit suffix in FicheroAdjunto.FileName.
+				if (listaFicheros.Count < 89)
 				{
 					item.FileIndex = 1;
 					while (listaFicheros.Exists(delegate(FicheroAdjunto f) { return f.FileIndex == item.FileIndex; }))
@@ -91,7 +91,7 @@ namespace EvveVio
 
 		private decimal LongitudTotalFicheros(string sourcePath)
 		{
-			decimal longitudTotal = new decimal();
+			decimal longitudTotal = 0;
 
 			for (int i = 0; i < this.Count; i++)
 			{

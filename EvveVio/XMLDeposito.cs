@@ -259,16 +259,13 @@ namespace EvveVio
 		public static void CalculateCodigosPreimpresos(CCXBRL ccxbrl)
 		{
 			_ccxbrl = ccxbrl;
-			string clave = null;
 			if (!_ccxbrl.DatosDeposito.Contains("8081010"))
 			{
-				clave = GetNota1();
-				_ccxbrl.DatosDeposito.Add("8081010", clave);
+				_ccxbrl.DatosDeposito.Add("8081010", GetNota1());
 			}
 			if (!_ccxbrl.DatosDeposito.Contains("8081997"))
 			{
-				clave = GetNota2();
-				_ccxbrl.DatosDeposito.Add("8081997", clave);
+				_ccxbrl.DatosDeposito.Add("8081997", GetNota2());
 			}
 		}
 		private void CreateItemClave(string codigo, string valor)

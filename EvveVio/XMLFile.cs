@@ -83,7 +83,7 @@ namespace EvveVio
 					{
 						byte b = (byte) _stream.ReadByte();
 
-						if (b == (byte) '<')
+						if (b == '<')
 						{
 							primerCaracter = true;
 						}

@@ -169,7 +169,7 @@ namespace EvveVio
 			}
 
 			string nota = null;
-			string nif = null;
+			string codigoNota = null;
 			string codigoPreimpreso = null;
 			// For each balance entry, any note is written first under the code with "98" appended
 			// (12345 becomes 1234598). The amount follows, with a decimal comma turned into a
@@ -180,8 +180,8 @@ namespace EvveVio
 				nota = _ccxbrl.DatosBalance.RecuperaNota(codigoPreimpreso);
 				if (!string.IsNullOrEmpty(nota))
 				{
-					nif = codigoPreimpreso + "98";
-					CreateItemClave(nif, nota);
+					codigoNota = codigoPreimpreso + "98";
+					CreateItemClave(codigoNota, nota);
 				}
 				CreateItemClave(_ccxbrl.DatosBalance[i].CodigoPreimpreso, Convert.ToString(_ccxbrl.DatosBalance[i].Importe).Replace(",","."));
 			}
