@@ -1,5 +1,3 @@
-using System.Security;
-
 namespace EvveVio.Expressions 
 {
     /// <summary>

@@ -13,37 +13,37 @@ namespace EvveVio.Expressions
 		/// The rules in this region return true when the total equals the sum of its parts. Any
 		/// missing figure counts as zero, so a filing with none of these figures still balances.
 		/// </summary>
-		[ErrorBOEAttribute(Cuadro = "", Condicion = "ToInt([492009]) == ToInt([414009]) + ToInt([415009]) + ToInt([416009]) + ToInt([417009]) + ToInt([418009])", Codes = "492009, 414009, 415009, 416009, 417009, 418009", Descripcion = "ERROR CUADRE RESULTADO FINANCIERO EJERCICIO ANTERIOR", Orden = 75, Tipo = ((byte)12))]
+		[ErrorBOEAttribute(Cuadro = "", Condicion = "ToInt([492009]) == ToInt([414009]) + ToInt([415009]) + ToInt([416009]) + ToInt([417009]) + ToInt([418009])", Codes = "492009, 414009, 415009, 416009, 417009, 418009", Descripcion = "ERROR CUADRE RESULTADO FINANCIERO EJERCICIO ANTERIOR", Orden = 75, Tipo = 12)]
 		public object EvalCode_12_75()
 		{
 			return ToInt(GetValue("492009")) == ToInt(GetValue("414009")) + ToInt(GetValue("415009")) + ToInt(GetValue("416009")) + ToInt(GetValue("417009")) + ToInt(GetValue("418009"));
 		}
 
-		[ErrorBOEAttribute(Cuadro = "", Condicion = "ToInt([49200]) == ToInt([41400]) + ToInt([41500]) + ToInt([41600]) + ToInt([41700]) + ToInt([41800])", Codes = "49200, 41400, 41500, 41600, 41700, 41800", Descripcion = "ERROR CUADRE RESULTADO FINANCIERO EJERCICIO ACTUAL", Orden = 76, Tipo = ((byte)12))]
+		[ErrorBOEAttribute(Cuadro = "", Condicion = "ToInt([49200]) == ToInt([41400]) + ToInt([41500]) + ToInt([41600]) + ToInt([41700]) + ToInt([41800])", Codes = "49200, 41400, 41500, 41600, 41700, 41800", Descripcion = "ERROR CUADRE RESULTADO FINANCIERO EJERCICIO ACTUAL", Orden = 76, Tipo = 12)]
 		public object EvalCode_12_76()
 		{
 			return ToInt(GetValue("49200")) == ToInt(GetValue("41400")) + ToInt(GetValue("41500")) + ToInt(GetValue("41600")) + ToInt(GetValue("41700")) + ToInt(GetValue("41800"));
 		}
 
-		[ErrorBOEAttribute(Cuadro = "", Condicion = "ToInt([493009]) == ToInt([491009]) + ToInt([492009])", Codes = "493009, 491009, 492009", Descripcion = "ERROR CUADRE RESULTADO ANTES DE IMPUESTOS EJERCICIO ANTERIOR", Orden = 77, Tipo = ((byte)12))]
+		[ErrorBOEAttribute(Cuadro = "", Condicion = "ToInt([493009]) == ToInt([491009]) + ToInt([492009])", Codes = "493009, 491009, 492009", Descripcion = "ERROR CUADRE RESULTADO ANTES DE IMPUESTOS EJERCICIO ANTERIOR", Orden = 77, Tipo = 12)]
 		public object EvalCode_12_77()
 		{
 			return ToInt(GetValue("493009")) == ToInt(GetValue("491009")) + ToInt(GetValue("492009"));
 		}
 
-		[ErrorBOEAttribute(Cuadro = "", Condicion = "ToInt([49300]) == ToInt([49100]) + ToInt([49200])", Codes = "49300, 49100, 49200", Descripcion = "ERROR CUADRE RESULTADO ANTES DE IMPUESTOS EJERCICIO ACTUAL", Orden = 78, Tipo = ((byte)12))]
+		[ErrorBOEAttribute(Cuadro = "", Condicion = "ToInt([49300]) == ToInt([49100]) + ToInt([49200])", Codes = "49300, 49100, 49200", Descripcion = "ERROR CUADRE RESULTADO ANTES DE IMPUESTOS EJERCICIO ACTUAL", Orden = 78, Tipo = 12)]
 		public object EvalCode_12_78()
 		{
 			return ToInt(GetValue("49300")) == ToInt(GetValue("49100")) + ToInt(GetValue("49200"));
 		}
 
-		[ErrorBOEAttribute(Cuadro = "", Condicion = "ToInt([495009]) == ToInt([493009]) + ToInt([419009])", Codes = "495009, 493009, 419009", Descripcion = "ERROR RESULTADO EJERCICIO ANTERIOR", Orden = 79, Tipo = ((byte)12))]
+		[ErrorBOEAttribute(Cuadro = "", Condicion = "ToInt([495009]) == ToInt([493009]) + ToInt([419009])", Codes = "495009, 493009, 419009", Descripcion = "ERROR RESULTADO EJERCICIO ANTERIOR", Orden = 79, Tipo = 12)]
 		public object EvalCode_12_79()
 		{
 			return ToInt(GetValue("495009")) == ToInt(GetValue("493009")) + ToInt(GetValue("419009"));
 		}
 
-		[ErrorBOEAttribute(Cuadro = "", Condicion = "ToInt([49500]) == ToInt([49300]) + ToInt([41900])", Codes = "49500, 49300, 41900", Descripcion = "ERROR RESULTADO DEL EJERCICIO ACTUAL", Orden = 80, Tipo = ((byte)12))]
+		[ErrorBOEAttribute(Cuadro = "", Condicion = "ToInt([49500]) == ToInt([49300]) + ToInt([41900])", Codes = "49500, 49300, 41900", Descripcion = "ERROR RESULTADO DEL EJERCICIO ACTUAL", Orden = 80, Tipo = 12)]
 		public object EvalCode_12_80()
 		{
 			return ToInt(GetValue("49500")) == ToInt(GetValue("49300")) + ToInt(GetValue("41900"));
@@ -68,7 +68,7 @@ namespace EvveVio.Expressions
 			}
 			else
 			{
-				return new decimal(0);
+				return 0;
 			}
 		}
 

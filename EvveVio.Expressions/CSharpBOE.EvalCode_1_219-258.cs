@@ -1,6 +1,3 @@
-using System.Resources;
-using System.Runtime.CompilerServices;
-
 namespace EvveVio.Expressions
 {
     using System;

@@ -1,8 +1,3 @@
-using System.Runtime.ExceptionServices;
-using System.Security.Permissions;
-
-
-
 namespace EvveVio.Expressions
 {
     public partial class CSharpBOE

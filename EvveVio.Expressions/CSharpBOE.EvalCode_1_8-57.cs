@@ -1,5 +1,4 @@
 using EvveVio;
-using System.Xml.Serialization;
 
 namespace EvveVio.Expressions
 {

@@ -1,5 +1,3 @@
-using EvveVio.Common;
-
 namespace EvveVio.Expressions
 {
 	public partial class CSharpBOE

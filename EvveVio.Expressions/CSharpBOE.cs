@@ -1,6 +1,5 @@
 using System;
 using EvveVio;
-using EvveVio.Expressions;
 
 namespace EvveVio.Expressions {
 	public partial class CSharpBOE : ICSharpBOE {
